@@ -1,0 +1,121 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using MVC_Tareas_TFC.Models;
+using System.Data.Objects;
+using System.Data.Entity;
+
+namespace MVC_Tareas_TFC.Controllers
+{
+    public class ComentarioTareaController : Controller
+    {
+         private TareasTFCEntities db = new TareasTFCEntities();
+
+        public ViewResult Index()
+        {
+            var comentariotarea = db.ComentarioTarea.Include("Tarea").Include("Usuario"); 
+            return View(comentariotarea.ToList());
+        }
+
+
+        //
+        // GET: /ComentarioTarea/Details/5
+
+        public ViewResult Details(int id)
+        {
+            ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
+            return View(comentariotarea);
+        }
+
+        //
+        // GET: /ComentarioTarea/Create
+
+        public ActionResult Create(int IdTarea)
+        {
+            var UsuarioServices = new UsuarioServices();
+
+            ComentarioTarea comentario = new ComentarioTarea();
+
+            comentario.IdTarea = IdTarea;
+            comentario.IdUsuario = UsuarioServices.devolverIdUsuario(User.Identity.Name, db);
+
+            return View(comentario);
+        } 
+
+        //
+        // POST: /ComentarioTarea/Create
+
+        [HttpPost]
+        public ActionResult Create(ComentarioTarea comentariotarea)
+        {
+
+            if (ModelState.IsValid)
+            {
+                comentariotarea.FechaComentario = DateTime.Now;
+                db.ComentarioTarea.AddObject(comentariotarea);
+
+                db.SaveChanges();
+             }
+
+            return Json(new { ok = true});
+        }
+        
+        //
+        // GET: /ComentarioTarea/Edit/5
+ 
+        public ActionResult Edit(int id)
+        {
+            ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
+            ViewBag.IdTarea = new SelectList(db.Tarea, "IdTarea", "Descripcion", comentariotarea.IdTarea);
+            ViewBag.IdUsuario = new SelectList(db.Usuario, "IdUsuario", "NombreUsuario", comentariotarea.IdUsuario);
+            return View(comentariotarea);
+        }
+
+        //
+        // POST: /ComentarioTarea/Edit/5
+
+        [HttpPost]
+        public ActionResult Edit(ComentarioTarea comentariotarea)
+        {
+            if (ModelState.IsValid)
+            {
+                db.ComentarioTarea.Attach(comentariotarea);
+                db.ObjectStateManager.ChangeObjectState(comentariotarea, EntityState.Modified);
+                db.SaveChanges();
+                return RedirectToAction("Index","Tarea");
+            }
+            ViewBag.IdTarea = new SelectList(db.Tarea, "IdTarea", "Descripcion", comentariotarea.IdTarea);
+            ViewBag.IdUsuario = new SelectList(db.Usuario, "IdUsuario", "NombreUsuario", comentariotarea.IdUsuario);
+            return View(comentariotarea);
+        }
+
+        //
+        // GET: /ComentarioTarea/Delete/5
+ 
+        public ActionResult Delete(int id)
+        {
+            ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
+            return View(comentariotarea);
+        }
+
+        //
+        // POST: /ComentarioTarea/Delete/5
+
+        [HttpPost, ActionName("Delete")]
+        public ActionResult DeleteConfirmed(int id)
+        {            
+            ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
+            db.ComentarioTarea.DeleteObject(comentariotarea);
+            db.SaveChanges();
+            return RedirectToAction("Index","tarea");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}
