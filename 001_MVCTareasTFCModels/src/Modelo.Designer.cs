@@ -4,54 +4,54 @@ namespace MVC_Tareas_TFC.Models {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    public partial class TareasTFCEntities : global::System.Data.Objects.ObjectContext {
+    public partial class TareasTFCEntities : global::System.Data.Entity.Core.Objects.ObjectContext {
         #region Private Fields
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Departamento> _Departamento;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Departamento> _Departamento;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.EstadoTarea> _EstadoTarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.EstadoTarea> _EstadoTarea;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Proyecto> _Proyecto;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Proyecto> _Proyecto;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.sysdiagrams> _sysdiagrams;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.sysdiagrams> _sysdiagrams;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.PlantillaTarea> _PlantillaTarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.PlantillaTarea> _PlantillaTarea;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Applications> _aspnet_Applications;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Applications> _aspnet_Applications;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Membership> _aspnet_Membership;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Membership> _aspnet_Membership;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Paths> _aspnet_Paths;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Paths> _aspnet_Paths;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> _aspnet_PersonalizationAllUsers;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> _aspnet_PersonalizationAllUsers;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> _aspnet_PersonalizationPerUser;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> _aspnet_PersonalizationPerUser;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Profile> _aspnet_Profile;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Profile> _aspnet_Profile;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Roles> _aspnet_Roles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Roles> _aspnet_Roles;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_SchemaVersions> _aspnet_SchemaVersions;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_SchemaVersions> _aspnet_SchemaVersions;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Users> _aspnet_Users;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Users> _aspnet_Users;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_WebEvent_Events> _aspnet_WebEvent_Events;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_WebEvent_Events> _aspnet_WebEvent_Events;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosListado> _TFC_usuariosListado;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosListado> _TFC_usuariosListado;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TipoDestinatario> _TipoDestinatario;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TipoDestinatario> _TipoDestinatario;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Usuario> _Usuario;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Usuario> _Usuario;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.ComentarioTarea> _ComentarioTarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.ComentarioTarea> _ComentarioTarea;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.FicheroTarea> _FicheroTarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.FicheroTarea> _FicheroTarea;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Tarea> _Tarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Tarea> _Tarea;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosMail> _TFC_usuariosMail;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosMail> _TFC_usuariosMail;
     
-        private global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.HistoricoEstadosTarea> _HistoricoEstadosTarea;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.HistoricoEstadosTarea> _HistoricoEstadosTarea;
     
         #endregion
     
@@ -76,7 +76,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// Initialize a new TareasTFCEntities object.
         /// </summary>
-        public TareasTFCEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public TareasTFCEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "TareasTFCEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -88,7 +88,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Departamento> Departamento {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Departamento> Departamento {
             get {
                 if ((this._Departamento == null)) {
                     this._Departamento = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.Departamento>("Departamento");
@@ -100,7 +100,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.EstadoTarea> EstadoTarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.EstadoTarea> EstadoTarea {
             get {
                 if ((this._EstadoTarea == null)) {
                     this._EstadoTarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.EstadoTarea>("EstadoTarea");
@@ -112,7 +112,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Proyecto> Proyecto {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Proyecto> Proyecto {
             get {
                 if ((this._Proyecto == null)) {
                     this._Proyecto = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.Proyecto>("Proyecto");
@@ -124,7 +124,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.sysdiagrams> sysdiagrams {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.sysdiagrams> sysdiagrams {
             get {
                 if ((this._sysdiagrams == null)) {
                     this._sysdiagrams = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.sysdiagrams>("sysdiagrams");
@@ -136,7 +136,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.PlantillaTarea> PlantillaTarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.PlantillaTarea> PlantillaTarea {
             get {
                 if ((this._PlantillaTarea == null)) {
                     this._PlantillaTarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.PlantillaTarea>("PlantillaTarea");
@@ -148,7 +148,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_Applications {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_Applications {
             get {
                 if ((this._aspnet_Applications == null)) {
                     this._aspnet_Applications = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Applications>("aspnet_Applications");
@@ -160,7 +160,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Membership> aspnet_Membership {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Membership> aspnet_Membership {
             get {
                 if ((this._aspnet_Membership == null)) {
                     this._aspnet_Membership = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Membership>("aspnet_Membership");
@@ -172,7 +172,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_Paths {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_Paths {
             get {
                 if ((this._aspnet_Paths == null)) {
                     this._aspnet_Paths = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Paths>("aspnet_Paths");
@@ -184,7 +184,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsers {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsers {
             get {
                 if ((this._aspnet_PersonalizationAllUsers == null)) {
                     this._aspnet_PersonalizationAllUsers = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("aspnet_PersonalizationAllUsers");
@@ -196,7 +196,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser {
             get {
                 if ((this._aspnet_PersonalizationPerUser == null)) {
                     this._aspnet_PersonalizationPerUser = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser>("aspnet_PersonalizationPerUser");
@@ -208,7 +208,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Profile> aspnet_Profile {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Profile> aspnet_Profile {
             get {
                 if ((this._aspnet_Profile == null)) {
                     this._aspnet_Profile = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Profile>("aspnet_Profile");
@@ -220,7 +220,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Roles> aspnet_Roles {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Roles> aspnet_Roles {
             get {
                 if ((this._aspnet_Roles == null)) {
                     this._aspnet_Roles = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Roles>("aspnet_Roles");
@@ -232,7 +232,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_SchemaVersions> aspnet_SchemaVersions {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_SchemaVersions> aspnet_SchemaVersions {
             get {
                 if ((this._aspnet_SchemaVersions == null)) {
                     this._aspnet_SchemaVersions = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_SchemaVersions>("aspnet_SchemaVersions");
@@ -244,7 +244,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Users> aspnet_Users {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Users> aspnet_Users {
             get {
                 if ((this._aspnet_Users == null)) {
                     this._aspnet_Users = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_Users>("aspnet_Users");
@@ -256,7 +256,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_WebEvent_Events> aspnet_WebEvent_Events {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.aspnet_WebEvent_Events> aspnet_WebEvent_Events {
             get {
                 if ((this._aspnet_WebEvent_Events == null)) {
                     this._aspnet_WebEvent_Events = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.aspnet_WebEvent_Events>("aspnet_WebEvent_Events");
@@ -268,7 +268,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosListado> TFC_usuariosListado {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosListado> TFC_usuariosListado {
             get {
                 if ((this._TFC_usuariosListado == null)) {
                     this._TFC_usuariosListado = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosListado>("TFC_usuariosListado");
@@ -280,7 +280,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TipoDestinatario> TipoDestinatario {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TipoDestinatario> TipoDestinatario {
             get {
                 if ((this._TipoDestinatario == null)) {
                     this._TipoDestinatario = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.TipoDestinatario>("TipoDestinatario");
@@ -292,7 +292,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Usuario> Usuario {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Usuario> Usuario {
             get {
                 if ((this._Usuario == null)) {
                     this._Usuario = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.Usuario>("Usuario");
@@ -304,7 +304,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.ComentarioTarea> ComentarioTarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.ComentarioTarea> ComentarioTarea {
             get {
                 if ((this._ComentarioTarea == null)) {
                     this._ComentarioTarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.ComentarioTarea>("ComentarioTarea");
@@ -316,7 +316,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.FicheroTarea> FicheroTarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.FicheroTarea> FicheroTarea {
             get {
                 if ((this._FicheroTarea == null)) {
                     this._FicheroTarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.FicheroTarea>("FicheroTarea");
@@ -328,7 +328,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Tarea> Tarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.Tarea> Tarea {
             get {
                 if ((this._Tarea == null)) {
                     this._Tarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.Tarea>("Tarea");
@@ -340,7 +340,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosMail> TFC_usuariosMail {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosMail> TFC_usuariosMail {
             get {
                 if ((this._TFC_usuariosMail == null)) {
                     this._TFC_usuariosMail = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.TFC_usuariosMail>("TFC_usuariosMail");
@@ -352,7 +352,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.HistoricoEstadosTarea> HistoricoEstadosTarea {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<global::MVC_Tareas_TFC.Models.HistoricoEstadosTarea> HistoricoEstadosTarea {
             get {
                 if ((this._HistoricoEstadosTarea == null)) {
                     this._HistoricoEstadosTarea = base.CreateObjectSet<global::MVC_Tareas_TFC.Models.HistoricoEstadosTarea>("HistoricoEstadosTarea");
@@ -532,10 +532,10 @@ namespace MVC_Tareas_TFC.Models {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Applications")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Applications")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class aspnet_Applications : global::System.Data.Objects.DataClasses.EntityObject {
+    public partial class aspnet_Applications : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         private string _ApplicationName;
         private string _LoweredApplicationName;
         private global::System.Guid _ApplicationId;
@@ -553,7 +553,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ApplicationName {
             get {
@@ -561,14 +561,14 @@ namespace MVC_Tareas_TFC.Models {
             }
             set {
                 this.ReportPropertyChanging("ApplicationName");
-                this._ApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ApplicationName");
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LoweredApplicationName {
             get {
@@ -576,14 +576,14 @@ namespace MVC_Tareas_TFC.Models {
             }
             set {
                 this.ReportPropertyChanging("LoweredApplicationName");
-                this._LoweredApplicationName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LoweredApplicationName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredApplicationName");
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId {
             get {
@@ -592,7 +592,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 if (this._ApplicationId != value) {
                     this.ReportPropertyChanging("ApplicationId");
-                    this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ApplicationId");
                 }
             }
@@ -600,7 +600,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description {
             get {
@@ -608,7 +608,7 @@ namespace MVC_Tareas_TFC.Models {
             }
             set {
                 this.ReportPropertyChanging("Description");
-                this._Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Description");
             }
         }
@@ -616,17 +616,17 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership> aspnet_Membership {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership> aspnet_Membership {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Membership>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Membership", value);
                 }
             }
         }
@@ -634,17 +634,17 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_Paths {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_Paths {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Paths", value);
                 }
             }
         }
@@ -652,17 +652,17 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles> aspnet_Roles {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles> aspnet_Roles {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Roles>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Roles", value);
                 }
             }
         }
@@ -670,17 +670,114 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Us__Appli__5070F446", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Us__Appli__5070F446", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Users> aspnet_Users {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::MVC_Tareas_TFC.Models.aspnet_Users> aspnet_Users {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Us__Appli__5070F446", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Us__Appli__5070F446", "aspnet_Users");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Us__Appli__5070F446", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<global::MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Us__Appli__5070F446", "aspnet_Users", value);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="TFC_usuariosMail")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class TFC_usuariosMail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private int _IdUsuario;
+        private string _LoweredEmail;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int IdUsuario {
+            get {
+                return this._IdUsuario;
+            }
+            set {
+                if (this._IdUsuario != value) {
+                    this.ReportPropertyChanging("IdUsuario");
+                    this._IdUsuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("IdUsuario");
+                }
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string LoweredEmail {
+            get {
+                return this._LoweredEmail;
+            }
+            set {
+                this.ReportPropertyChanging("LoweredEmail");
+                this._LoweredEmail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.ReportPropertyChanged("LoweredEmail");
+            }
+        }
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="TFC_usuariosListado")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class TFC_usuariosListado : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private int _IdUsuario;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int IdUsuario {
+            get {
+                return this._IdUsuario;
+            }
+            set {
+                if (this._IdUsuario != value) {
+                    this.ReportPropertyChanging("IdUsuario");
+                    this._IdUsuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("IdUsuario");
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="TipoDestinatario")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class TipoDestinatario : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
+        private int _IdTipoDestinatario;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int IdTipoDestinatario {
+            get {
+                return this._IdTipoDestinatario;
+            }
+            set {
+                if (this._IdTipoDestinatario != value) {
+                    this.ReportPropertyChanging("IdTipoDestinatario");
+                    this._IdTipoDestinatario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("IdTipoDestinatario");
                 }
             }
         }

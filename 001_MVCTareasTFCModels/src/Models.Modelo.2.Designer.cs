@@ -6,10 +6,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación de SchemaType disponible actualmente.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_PersonalizationPerUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_PersonalizationPerUser")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_PersonalizationPerUser : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_PersonalizationPerUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid Id
         {
@@ -49,7 +49,7 @@ namespace MVC_Tareas_TFC.Models
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> PathId
         {
@@ -75,7 +75,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnPathIdChanging(value);
                 ReportPropertyChanging("PathId");
-                _PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PathId");
                 OnPathIdChanged();
             }
@@ -87,7 +87,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> UserId
         {
@@ -99,7 +99,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -111,19 +111,19 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PageSettings
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PageSettings);
             }
             set
             {
                 OnPageSettingsChanging(value);
                 ReportPropertyChanging("PageSettings");
-                _PageSettings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PageSettings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PageSettings");
                 OnPageSettingsChanged();
             }
@@ -135,7 +135,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -147,7 +147,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnLastUpdatedDateChanging(value);
                 ReportPropertyChanging("LastUpdatedDate");
-                _LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastUpdatedDate");
                 OnLastUpdatedDateChanged();
             }
@@ -164,17 +164,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Paths aspnet_Paths
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths").Value = value;
             }
         }
         /// <summary>
@@ -182,17 +182,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Paths> aspnet_PathsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Paths> aspnet_PathsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_Paths", value);
                 }
             }
         }
@@ -202,17 +202,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Users aspnet_Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -220,17 +220,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pe__UserI__1CBC4616", "aspnet_Users", value);
                 }
             }
         }
@@ -240,10 +240,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación de SchemaType disponible actualmente.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Profile")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Profile")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_Profile : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_Profile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -273,7 +273,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -287,7 +287,7 @@ namespace MVC_Tareas_TFC.Models
                 {
                     OnUserIdChanging(value);
                     ReportPropertyChanging("UserId");
-                    _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserId");
                     OnUserIdChanged();
                 }
@@ -302,7 +302,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyNames
         {
@@ -314,7 +314,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnPropertyNamesChanging(value);
                 ReportPropertyChanging("PropertyNames");
-                _PropertyNames = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyNames = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyNames");
                 OnPropertyNamesChanged();
             }
@@ -325,7 +325,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyValuesString
         {
@@ -337,7 +337,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnPropertyValuesStringChanging(value);
                 ReportPropertyChanging("PropertyValuesString");
-                _PropertyValuesString = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyValuesString = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyValuesString");
                 OnPropertyValuesStringChanged();
             }
@@ -349,19 +349,19 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PropertyValuesBinary
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_PropertyValuesBinary);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_PropertyValuesBinary);
             }
             set
             {
                 OnPropertyValuesBinaryChanging(value);
                 ReportPropertyChanging("PropertyValuesBinary");
-                _PropertyValuesBinary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PropertyValuesBinary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PropertyValuesBinary");
                 OnPropertyValuesBinaryChanged();
             }
@@ -373,7 +373,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -385,7 +385,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnLastUpdatedDateChanging(value);
                 ReportPropertyChanging("LastUpdatedDate");
-                _LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastUpdatedDate");
                 OnLastUpdatedDateChanged();
             }
@@ -402,17 +402,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public aspnet_Users aspnet_Users
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -420,17 +420,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Users>("TareasTFCModel.FK__aspnet_Pr__UserI__75A278F5", "aspnet_Users", value);
                 }
             }
         }
@@ -440,252 +440,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación de SchemaType disponible actualmente.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Roles")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_SchemaVersions")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_Roles : global::System.Data.Objects.DataClasses.EntityObject
-    {
-        #region Factory Method
-    
-        /// <summary>
-        /// Crear un nuevo objeto aspnet_Roles.
-        /// </summary>
-        /// <param name="applicationId">Valor inicial de la propiedad ApplicationId.</param>
-        /// <param name="roleId">Valor inicial de la propiedad RoleId.</param>
-        /// <param name="roleName">Valor inicial de la propiedad RoleName.</param>
-        /// <param name="loweredRoleName">Valor inicial de la propiedad LoweredRoleName.</param>
-        public static aspnet_Roles Createaspnet_Roles(global::System.Guid applicationId, global::System.Guid roleId, global::System.String roleName, global::System.String loweredRoleName)
-        {
-            aspnet_Roles aspnet_Roles = new aspnet_Roles();
-            aspnet_Roles.ApplicationId = applicationId;
-            aspnet_Roles.RoleId = roleId;
-            aspnet_Roles.RoleName = roleName;
-            aspnet_Roles.LoweredRoleName = loweredRoleName;
-            return aspnet_Roles;
-        }
-
-        #endregion
-
-        #region Primitive Properties
-    
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Guid ApplicationId
-        {
-            get
-            {
-                return _ApplicationId;
-            }
-            set
-            {
-                OnApplicationIdChanging(value);
-                ReportPropertyChanging("ApplicationId");
-                _ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("ApplicationId");
-                OnApplicationIdChanged();
-            }
-        }
-        private global::System.Guid _ApplicationId;
-        private global::System.Guid _RoleId;
-        private global::System.String _RoleName;
-        partial void OnApplicationIdChanging(global::System.Guid value);
-        partial void OnApplicationIdChanged();
-    
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Guid RoleId
-        {
-            get
-            {
-                return _RoleId;
-            }
-            set
-            {
-                if (_RoleId != value)
-                {
-                    OnRoleIdChanging(value);
-                    ReportPropertyChanging("RoleId");
-                    _RoleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("RoleId");
-                    OnRoleIdChanged();
-                }
-            }
-        }
-        partial void OnRoleIdChanging(global::System.Guid value);
-        partial void OnRoleIdChanged();
-
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.String RoleName
-        {
-            get
-            {
-                return _RoleName;
-            }
-            set
-            {
-                OnRoleNameChanging(value);
-                ReportPropertyChanging("RoleName");
-                _RoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("RoleName");
-                OnRoleNameChanged();
-            }
-        }
-        private global::System.String _LoweredRoleName;
-        private global::System.String _Description;
-        partial void OnRoleNameChanging(global::System.String value);
-        partial void OnRoleNameChanged();
-
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.String LoweredRoleName
-        {
-            get
-            {
-                return _LoweredRoleName;
-            }
-            set
-            {
-                OnLoweredRoleNameChanging(value);
-                ReportPropertyChanging("LoweredRoleName");
-                _LoweredRoleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
-                ReportPropertyChanged("LoweredRoleName");
-                OnLoweredRoleNameChanged();
-            }
-        }
-        partial void OnLoweredRoleNameChanging(global::System.String value);
-        partial void OnLoweredRoleNameChanged();
-
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.String Description
-        {
-            get
-            {
-                return _Description;
-            }
-            set
-            {
-                OnDescriptionChanging(value);
-                ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
-                ReportPropertyChanged("Description");
-                OnDescriptionChanged();
-            }
-        }
-        partial void OnDescriptionChanging(global::System.String value);
-        partial void OnDescriptionChanged();
-
-        #endregion
-
-        #region Navigation Properties
-    
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Applications")]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public aspnet_Applications aspnet_Applications
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Applications").Value;
-            }
-            set
-            {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Applications").Value = value;
-            }
-        }
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<aspnet_Applications> aspnet_ApplicationsReference
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<aspnet_Applications>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Applications");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<aspnet_Applications>("TareasTFCModel.FK__aspnet_Ro__Appli__7F2BE32F", "aspnet_Applications", value);
-                }
-            }
-        }
-
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "aspnet_UsersInRoles", "aspnet_Users")]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<aspnet_Users> aspnet_Users
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<aspnet_Users>("TareasTFCModel.aspnet_UsersInRoles", "aspnet_Users");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<aspnet_Users>("TareasTFCModel.aspnet_UsersInRoles", "aspnet_Users", value);
-                }
-            }
-        }
-    
-        /// <summary>
-        /// No hay documentación de Property disponible actualmente.
-        /// </summary>
-        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_Usuario_aspnet_Roles", "Usuario")]
-        [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Usuario> Usuario
-        {
-            get
-            {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Usuario>("TareasTFCModel.FK_Usuario_aspnet_Roles", "Usuario");
-            }
-            set
-            {
-                if ((value != null))
-                {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Usuario>("TareasTFCModel.FK_Usuario_aspnet_Roles", "Usuario", value);
-                }
-            }
-        }
-
-        #endregion
-    }
-    /// <summary>
-    /// No hay documentación de SchemaType disponible actualmente.
-    /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_SchemaVersions")]
-    [global::System.Serializable()]
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class aspnet_SchemaVersions : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class aspnet_SchemaVersions : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -711,7 +469,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Feature
         {
@@ -725,7 +483,7 @@ namespace MVC_Tareas_TFC.Models
                 {
                     OnFeatureChanging(value);
                     ReportPropertyChanging("Feature");
-                    _Feature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Feature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Feature");
                     OnFeatureChanged();
                 }
@@ -739,7 +497,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompatibleSchemaVersion
         {
@@ -753,7 +511,7 @@ namespace MVC_Tareas_TFC.Models
                 {
                     OnCompatibleSchemaVersionChanging(value);
                     ReportPropertyChanging("CompatibleSchemaVersion");
-                    _CompatibleSchemaVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CompatibleSchemaVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CompatibleSchemaVersion");
                     OnCompatibleSchemaVersionChanged();
                 }
@@ -766,7 +524,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación de Property disponible actualmente.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCurrentVersion
         {
@@ -778,7 +536,7 @@ namespace MVC_Tareas_TFC.Models
             {
                 OnIsCurrentVersionChanging(value);
                 ReportPropertyChanging("IsCurrentVersion");
-                _IsCurrentVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsCurrentVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsCurrentVersion");
                 OnIsCurrentVersionChanged();
             }

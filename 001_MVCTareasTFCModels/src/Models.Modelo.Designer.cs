@@ -5,10 +5,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación disponible de metadatos.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Membership")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Membership")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class aspnet_Membership : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_Membership : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Crear un objeto aspnet_Membership nuevo.
@@ -54,7 +54,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -65,7 +65,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -73,7 +73,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid UserId
         {
@@ -86,7 +86,7 @@ namespace MVC_Tareas_TFC.Models
                 if (this._UserId != value)
                 {
                     this.ReportPropertyChanging("UserId");
-                    this._UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("UserId");
                 }
             }
@@ -95,7 +95,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -106,7 +106,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("Password");
-                this._Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Password");
             }
         }
@@ -114,7 +114,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PasswordFormat
         {
@@ -125,7 +125,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("PasswordFormat");
-                this._PasswordFormat = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PasswordFormat = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PasswordFormat");
             }
         }
@@ -133,7 +133,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordSalt
         {
@@ -144,7 +144,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("PasswordSalt");
-                this._PasswordSalt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PasswordSalt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PasswordSalt");
             }
         }
@@ -152,7 +152,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MobilePIN
         {
@@ -163,7 +163,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("MobilePIN");
-                this._MobilePIN = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MobilePIN = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MobilePIN");
             }
         }
@@ -171,7 +171,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -182,7 +182,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("Email");
-                this._Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -190,7 +190,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredEmail
         {
@@ -201,7 +201,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LoweredEmail");
-                this._LoweredEmail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LoweredEmail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LoweredEmail");
             }
         }
@@ -209,7 +209,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordQuestion
         {
@@ -220,7 +220,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("PasswordQuestion");
-                this._PasswordQuestion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordQuestion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordQuestion");
             }
         }
@@ -228,7 +228,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PasswordAnswer
         {
@@ -239,7 +239,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("PasswordAnswer");
-                this._PasswordAnswer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._PasswordAnswer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PasswordAnswer");
             }
         }
@@ -247,7 +247,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsApproved
         {
@@ -258,7 +258,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("IsApproved");
-                this._IsApproved = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsApproved = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsApproved");
             }
         }
@@ -266,7 +266,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsLockedOut
         {
@@ -277,7 +277,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("IsLockedOut");
-                this._IsLockedOut = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsLockedOut = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsLockedOut");
             }
         }
@@ -285,7 +285,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime CreateDate
         {
@@ -296,7 +296,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("CreateDate");
-                this._CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CreateDate");
             }
         }
@@ -304,7 +304,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastLoginDate
         {
@@ -315,7 +315,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LastLoginDate");
-                this._LastLoginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLoginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLoginDate");
             }
         }
@@ -323,7 +323,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastPasswordChangedDate
         {
@@ -334,7 +334,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LastPasswordChangedDate");
-                this._LastPasswordChangedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastPasswordChangedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastPasswordChangedDate");
             }
         }
@@ -342,7 +342,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastLockoutDate
         {
@@ -353,7 +353,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LastLockoutDate");
-                this._LastLockoutDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastLockoutDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastLockoutDate");
             }
         }
@@ -361,7 +361,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FailedPasswordAttemptCount
         {
@@ -372,7 +372,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAttemptCount");
-                this._FailedPasswordAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptCount");
             }
         }
@@ -380,7 +380,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FailedPasswordAttemptWindowStart
         {
@@ -391,7 +391,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAttemptWindowStart");
-                this._FailedPasswordAttemptWindowStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAttemptWindowStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAttemptWindowStart");
             }
         }
@@ -399,7 +399,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 FailedPasswordAnswerAttemptCount
         {
@@ -410,7 +410,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptCount");
-                this._FailedPasswordAnswerAttemptCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptCount");
             }
         }
@@ -418,7 +418,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime FailedPasswordAnswerAttemptWindowStart
         {
@@ -429,7 +429,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("FailedPasswordAnswerAttemptWindowStart");
-                this._FailedPasswordAnswerAttemptWindowStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FailedPasswordAnswerAttemptWindowStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FailedPasswordAnswerAttemptWindowStart");
             }
         }
@@ -437,7 +437,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comment
         {
@@ -448,7 +448,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("Comment");
-                this._Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Comment");
             }
         }
@@ -461,7 +461,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -469,11 +469,11 @@ namespace MVC_Tareas_TFC.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications").Value = value;
             }
         }
         /// <summary>
@@ -481,24 +481,24 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Me__Appli__60A75C0F", "aspnet_Applications", value);
                 }
             }
         }
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__UserI__619B8048", "aspnet_Users")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Me__UserI__619B8048", "aspnet_Users")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -506,11 +506,11 @@ namespace MVC_Tareas_TFC.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users").Value = value;
             }
         }
         /// <summary>
@@ -518,17 +518,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Users> aspnet_UsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Users> aspnet_UsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Users>("TareasTFCModel.FK__aspnet_Me__UserI__619B8048", "aspnet_Users", value);
                 }
             }
         }
@@ -540,10 +540,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación disponible de metadatos.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Paths")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_Paths")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class aspnet_Paths : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_Paths : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Crear un objeto aspnet_Paths nuevo.
@@ -567,7 +567,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ApplicationId
         {
@@ -578,7 +578,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("ApplicationId");
-                this._ApplicationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ApplicationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ApplicationId");
             }
         }
@@ -586,7 +586,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PathId
         {
@@ -599,7 +599,7 @@ namespace MVC_Tareas_TFC.Models
                 if (this._PathId != value)
                 {
                     this.ReportPropertyChanging("PathId");
-                    this._PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PathId");
                 }
             }
@@ -608,7 +608,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Path
         {
@@ -619,7 +619,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("Path");
-                this._Path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Path");
             }
         }
@@ -627,7 +627,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoweredPath
         {
@@ -638,7 +638,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LoweredPath");
-                this._LoweredPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._LoweredPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("LoweredPath");
             }
         }
@@ -651,7 +651,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -659,11 +659,11 @@ namespace MVC_Tareas_TFC.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications").Value = value;
             }
         }
         /// <summary>
@@ -671,24 +671,24 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_ApplicationsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Applications> aspnet_ApplicationsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Applications>("TareasTFCModel.FK__aspnet_Pa__Appli__123EB7A3", "aspnet_Applications", value);
                 }
             }
         }
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -696,11 +696,11 @@ namespace MVC_Tareas_TFC.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers").Value = value;
             }
         }
         /// <summary>
@@ -708,38 +708,38 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsersReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers> aspnet_PersonalizationAllUsersReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_PersonalizationAllUsers>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_PersonalizationAllUsers", value);
                 }
             }
         }
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser> aspnet_PersonalizationPerUser
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<MVC_Tareas_TFC.Models.aspnet_PersonalizationPerUser>("TareasTFCModel.FK__aspnet_Pe__PathI__1BC821DD", "aspnet_PersonalizationPerUser", value);
                 }
             }
         }
@@ -751,10 +751,10 @@ namespace MVC_Tareas_TFC.Models
     /// <summary>
     /// No hay documentación disponible de metadatos.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_PersonalizationAllUsers")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="aspnet_PersonalizationAllUsers")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class aspnet_PersonalizationAllUsers : global::System.Data.Objects.DataClasses.EntityObject
+    public class aspnet_PersonalizationAllUsers : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Crear un objeto aspnet_PersonalizationAllUsers nuevo.
@@ -776,7 +776,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PathId
         {
@@ -789,7 +789,7 @@ namespace MVC_Tareas_TFC.Models
                 if (this._PathId != value)
                 {
                     this.ReportPropertyChanging("PathId");
-                    this._PathId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PathId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PathId");
                 }
             }
@@ -798,18 +798,18 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] PageSettings
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(this._PageSettings);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(this._PageSettings);
             }
             set
             {
                 this.ReportPropertyChanging("PageSettings");
-                this._PageSettings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._PageSettings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("PageSettings");
             }
         }
@@ -817,7 +817,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime LastUpdatedDate
         {
@@ -828,7 +828,7 @@ namespace MVC_Tareas_TFC.Models
             set
             {
                 this.ReportPropertyChanging("LastUpdatedDate");
-                this._LastUpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LastUpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LastUpdatedDate");
             }
         }
@@ -841,7 +841,7 @@ namespace MVC_Tareas_TFC.Models
         /// <summary>
         /// No hay documentación sobre metadatos disponible.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -849,11 +849,11 @@ namespace MVC_Tareas_TFC.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths").Value = value;
             }
         }
         /// <summary>
@@ -861,17 +861,17 @@ namespace MVC_Tareas_TFC.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_PathsReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<MVC_Tareas_TFC.Models.aspnet_Paths> aspnet_PathsReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<MVC_Tareas_TFC.Models.aspnet_Paths>("TareasTFCModel.FK__aspnet_Pe__PathI__17F790F9", "aspnet_Paths", value);
                 }
             }
         }

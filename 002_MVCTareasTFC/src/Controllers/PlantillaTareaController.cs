@@ -117,7 +117,7 @@ namespace MVC_Tareas_TFC.Controllers
             if (ModelState.IsValid)
             {
                 db.PlantillaTarea.Attach(plantillatarea);
-                db.ObjectStateManager.ChangeObjectState(plantillatarea, System.Data.EntityState.Modified);
+                db.ObjectStateManager.ChangeObjectState(plantillatarea, System.Data.Entity.EntityState.Modified);
                 db.SaveChanges();
                 return RedirectToAction("Index");
             }

@@ -4,6 +4,7 @@ using System.Web.Mvc;
 using MVC_Tareas_TFC.Models;
 using System.Web.Security;
 using System.Data;
+using System.Data.Entity;
 
 namespace MVC_Tareas_TFC.Controllers
 { 

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Text.RegularExpressions;
 
 namespace MVC_Tareas_TFC.Models

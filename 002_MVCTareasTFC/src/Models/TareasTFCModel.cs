@@ -4,8 +4,8 @@ namespace MVC_Tareas_TFC.Models {
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="FicheroTarea")]
-    public partial class FicheroTarea : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="FicheroTarea")]
+    public partial class FicheroTarea : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Crear un nuevo objeto FicheroTarea.
         /// </summary>
@@ -33,7 +33,7 @@ namespace MVC_Tareas_TFC.Models {
         /// reported change to the key of an entity it already tracks, so a new key should be set
         /// only on an entity that is not yet attached.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdFichero {
             get {
@@ -51,7 +51,7 @@ namespace MVC_Tareas_TFC.Models {
                     ReportPropertyChanging("IdFichero");
                     // For an int, SetValidValue only passes the value through. It is kept so that
                     // every property follows the same report, assign and report steps.
-                    _IdFichero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdFichero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdFichero");
                     OnIdFicheroChanged();
                 }
@@ -61,7 +61,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdFicheroChanging(int value);
         partial void OnIdFicheroChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Descripcion {
             get {
@@ -75,7 +75,7 @@ namespace MVC_Tareas_TFC.Models {
                 // The false argument declares the column non-nullable. Assigning null throws here,
                 // before ReportPropertyChanged and OnDescripcionChanged run, after the changing
                 // notification has already been raised.
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -84,20 +84,20 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnDescripcionChanging(string value);
         partial void OnDescripcionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] fichero {
             get {
                 // The getter goes through GetValidValue instead of returning the field directly,
                 // to match how the framework handles binary properties.
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_fichero);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_fichero);
             }
             set {
                 OnficheroChanging(value);
                 ReportPropertyChanging("fichero");
                 // A null array throws here because the property is non-nullable. Note that
                 // OnficheroChanging has already run with the rejected value.
-                _fichero = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _fichero = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("fichero");
                 OnficheroChanged();
             }
@@ -106,7 +106,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnficheroChanging(byte[] value);
         partial void OnficheroChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdUsuario {
             get {
@@ -115,7 +115,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdUsuarioChanging(value);
                 ReportPropertyChanging("IdUsuario");
-                _IdUsuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdUsuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdUsuario");
                 OnIdUsuarioChanged();
             }
@@ -124,7 +124,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdUsuarioChanging(int value);
         partial void OnIdUsuarioChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdTarea {
             get {
@@ -133,7 +133,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdTareaChanging(value);
                 ReportPropertyChanging("IdTarea");
-                _IdTarea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdTarea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdTarea");
                 OnIdTareaChanged();
             }
@@ -142,7 +142,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdTareaChanging(int value);
         partial void OnIdTareaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Fecha {
             get {
@@ -151,7 +151,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnFechaChanging(value);
                 ReportPropertyChanging("Fecha");
-                _Fecha = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Fecha = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Fecha");
                 OnFechaChanged();
             }
@@ -166,16 +166,16 @@ namespace MVC_Tareas_TFC.Models {
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_FicheroTarea_Usuario", "Usuario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_FicheroTarea_Usuario", "Usuario")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Usuario Usuario {
             get {
                 // Reads Value from the shared reference object, so this property and
                 // UsuarioReference always see the same relationship.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario").Value = value;
             }
         }
         /// <summary>
@@ -183,29 +183,29 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario");
             }
             set {
                 // A null reference is silently ignored, so this setter cannot be used to detach
                 // the relationship. It exists so that deserialization can restore the reference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.FK_FicheroTarea_Usuario", "Usuario", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_FicheroTarea_Tarea", "Tarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_FicheroTarea_Tarea", "Tarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Tarea Tarea {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea").Value = value;
             }
         }
         /// <summary>
@@ -213,14 +213,14 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Tarea> TareaReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Tarea> TareaReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea");
             }
             set {
                 // A null value is ignored, as in UsuarioReference.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Tarea>("TareasTFCModel.FK_FicheroTarea_Tarea", "Tarea", value);
                 }
             }
         }
@@ -233,8 +233,8 @@ namespace MVC_Tareas_TFC.Models {
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="HistoricoEstadosTarea")]
-    public partial class HistoricoEstadosTarea : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="HistoricoEstadosTarea")]
+    public partial class HistoricoEstadosTarea : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Crear un nuevo objeto HistoricoEstadosTarea.
         /// </summary>
@@ -246,7 +246,7 @@ namespace MVC_Tareas_TFC.Models {
         }
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
@@ -258,7 +258,7 @@ namespace MVC_Tareas_TFC.Models {
                 if (_Id != value) {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -268,7 +268,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdChanging(int value);
         partial void OnIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdUsuario {
             get {
@@ -277,7 +277,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdUsuarioChanging(value);
                 ReportPropertyChanging("IdUsuario");
-                _IdUsuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdUsuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdUsuario");
                 OnIdUsuarioChanged();
             }
@@ -286,7 +286,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdUsuarioChanging(global::System.Nullable<int> value);
         partial void OnIdUsuarioChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdTarea {
             get {
@@ -295,7 +295,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdTareaChanging(value);
                 ReportPropertyChanging("IdTarea");
-                _IdTarea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdTarea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdTarea");
                 OnIdTareaChanged();
             }
@@ -304,7 +304,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdTareaChanging(global::System.Nullable<int> value);
         partial void OnIdTareaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> IdEstadoAnterior {
             get {
@@ -313,7 +313,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdEstadoAnteriorChanging(value);
                 ReportPropertyChanging("IdEstadoAnterior");
-                _IdEstadoAnterior = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdEstadoAnterior = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdEstadoAnterior");
                 OnIdEstadoAnteriorChanged();
             }
@@ -322,7 +322,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdEstadoAnteriorChanging(global::System.Nullable<int> value);
         partial void OnIdEstadoAnteriorChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> idEstadoActual {
             get {
@@ -331,7 +331,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnidEstadoActualChanging(value);
                 ReportPropertyChanging("idEstadoActual");
-                _idEstadoActual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _idEstadoActual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("idEstadoActual");
                 OnidEstadoActualChanged();
             }
@@ -340,7 +340,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnidEstadoActualChanging(global::System.Nullable<int> value);
         partial void OnidEstadoActualChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FechaHora {
             get {
@@ -349,7 +349,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnFechaHoraChanging(value);
                 ReportPropertyChanging("FechaHora");
-                _FechaHora = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _FechaHora = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("FechaHora");
                 OnFechaHoraChanged();
             }
@@ -364,14 +364,14 @@ namespace MVC_Tareas_TFC.Models {
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EstadoTarea EstadoTarea {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea").Value = value;
             }
         }
         /// <summary>
@@ -379,28 +379,28 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<EstadoTarea> EstadoTareaReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EstadoTarea> EstadoTareaReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea");
             }
             set {
                 // Ignores null, so the reference object cannot be replaced with nothing.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea", "EstadoTarea", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public EstadoTarea EstadoTarea1 {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea").Value = value;
             }
         }
         /// <summary>
@@ -408,27 +408,27 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<EstadoTarea> EstadoTarea1Reference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<EstadoTarea> EstadoTarea1Reference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<EstadoTarea>("TareasTFCModel.FK_HistoricoEstadosTarea_EstadoTarea1", "EstadoTarea", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_Tarea", "Tarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_Tarea", "Tarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Tarea Tarea {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea").Value = value;
             }
         }
         /// <summary>
@@ -436,27 +436,27 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Tarea> TareaReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Tarea> TareaReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Tarea>("TareasTFCModel.FK_HistoricoEstadosTarea_Tarea", "Tarea", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_Usuario", "Usuario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "FK_HistoricoEstadosTarea_Usuario", "Usuario")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Usuario Usuario {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario").Value = value;
             }
         }
         /// <summary>
@@ -464,13 +464,13 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.FK_HistoricoEstadosTarea_Usuario", "Usuario", value);
                 }
             }
         }
@@ -483,8 +483,8 @@ namespace MVC_Tareas_TFC.Models {
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="PlantillaTarea")]
-    public partial class PlantillaTarea : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="PlantillaTarea")]
+    public partial class PlantillaTarea : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Crear un nuevo objeto PlantillaTarea.
         /// </summary>
@@ -506,7 +506,7 @@ namespace MVC_Tareas_TFC.Models {
         }
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdPlantilla {
             get {
@@ -517,7 +517,7 @@ namespace MVC_Tareas_TFC.Models {
                 if (_IdPlantilla != value) {
                     OnIdPlantillaChanging(value);
                     ReportPropertyChanging("IdPlantilla");
-                    _IdPlantilla = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdPlantilla = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdPlantilla");
                     OnIdPlantillaChanged();
                 }
@@ -527,7 +527,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdPlantillaChanging(int value);
         partial void OnIdPlantillaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool AvisarCuandoLea {
             get {
@@ -536,7 +536,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnAvisarCuandoLeaChanging(value);
                 ReportPropertyChanging("AvisarCuandoLea");
-                _AvisarCuandoLea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AvisarCuandoLea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AvisarCuandoLea");
                 OnAvisarCuandoLeaChanged();
             }
@@ -545,7 +545,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnAvisarCuandoLeaChanging(bool value);
         partial void OnAvisarCuandoLeaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool AvisarCuandoFinalize {
             get {
@@ -554,7 +554,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnAvisarCuandoFinalizeChanging(value);
                 ReportPropertyChanging("AvisarCuandoFinalize");
-                _AvisarCuandoFinalize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AvisarCuandoFinalize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AvisarCuandoFinalize");
                 OnAvisarCuandoFinalizeChanged();
             }
@@ -563,7 +563,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnAvisarCuandoFinalizeChanging(bool value);
         partial void OnAvisarCuandoFinalizeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool AvisarCambiosEstado {
             get {
@@ -572,7 +572,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnAvisarCambiosEstadoChanging(value);
                 ReportPropertyChanging("AvisarCambiosEstado");
-                _AvisarCambiosEstado = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AvisarCambiosEstado = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AvisarCambiosEstado");
                 OnAvisarCambiosEstadoChanged();
             }
@@ -584,7 +584,7 @@ namespace MVC_Tareas_TFC.Models {
         /// <summary>
         /// Nullable text. SetValidValue with true accepts null, unlike FicheroTarea.Descripcion.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Descripcion {
             get {
@@ -593,7 +593,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -602,7 +602,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnDescripcionChanging(string value);
         partial void OnDescripcionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DetalleTarea {
             get {
@@ -612,7 +612,7 @@ namespace MVC_Tareas_TFC.Models {
                 OnDetalleTareaChanging(value);
                 ReportPropertyChanging("DetalleTarea");
                 // Accepts null. An empty string is stored as-is and is not turned into null.
-                _DetalleTarea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DetalleTarea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DetalleTarea");
                 OnDetalleTareaChanged();
             }
@@ -621,7 +621,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnDetalleTareaChanging(string value);
         partial void OnDetalleTareaChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdProyecto {
             get {
@@ -630,7 +630,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdProyectoChanging(value);
                 ReportPropertyChanging("IdProyecto");
-                _IdProyecto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdProyecto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdProyecto");
                 OnIdProyectoChanged();
             }
@@ -639,7 +639,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdProyectoChanging(int value);
         partial void OnIdProyectoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdUsuario {
             get {
@@ -648,7 +648,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnIdUsuarioChanging(value);
                 ReportPropertyChanging("IdUsuario");
-                _IdUsuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IdUsuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IdUsuario");
                 OnIdUsuarioChanged();
             }
@@ -663,14 +663,14 @@ namespace MVC_Tareas_TFC.Models {
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdProyectoPlantilla", "Proyecto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdProyectoPlantilla", "Proyecto")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Proyecto Proyecto {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto").Value = value;
             }
         }
         /// <summary>
@@ -678,27 +678,27 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Proyecto> ProyectoReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Proyecto> ProyectoReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Proyecto>("TareasTFCModel.IdProyectoPlantilla", "Proyecto", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdUsuarioPlantilla", "Usuario")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdUsuarioPlantilla", "Usuario")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Usuario Usuario {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario").Value = value;
             }
         }
         /// <summary>
@@ -706,14 +706,14 @@ namespace MVC_Tareas_TFC.Models {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Usuario> UsuarioReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario");
             }
             set {
                 // A null value is ignored, as in the other Reference setters.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Usuario>("TareasTFCModel.IdUsuarioPlantilla", "Usuario", value);
                 }
             }
         }
@@ -726,8 +726,8 @@ namespace MVC_Tareas_TFC.Models {
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="Proyecto")]
-    public partial class Proyecto : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="Proyecto")]
+    public partial class Proyecto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Crear un nuevo objeto Proyecto.
         /// </summary>
@@ -739,7 +739,7 @@ namespace MVC_Tareas_TFC.Models {
         }
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int IdProyecto {
             get {
@@ -751,7 +751,7 @@ namespace MVC_Tareas_TFC.Models {
                 if (_IdProyecto != value) {
                     OnIdProyectoChanging(value);
                     ReportPropertyChanging("IdProyecto");
-                    _IdProyecto = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdProyecto = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdProyecto");
                     OnIdProyectoChanged();
                 }
@@ -761,7 +761,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnIdProyectoChanging(int value);
         partial void OnIdProyectoChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Descripcion {
             get {
@@ -770,7 +770,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnDescripcionChanging(value);
                 ReportPropertyChanging("Descripcion");
-                _Descripcion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Descripcion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Descripcion");
                 OnDescripcionChanged();
             }
@@ -785,33 +785,33 @@ namespace MVC_Tareas_TFC.Models {
 
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdProyectoPlantilla", "PlantillaTarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "IdProyectoPlantilla", "PlantillaTarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<PlantillaTarea> PlantillaTarea {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<PlantillaTarea> PlantillaTarea {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlantillaTarea>("TareasTFCModel.IdProyectoPlantilla", "PlantillaTarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<PlantillaTarea>("TareasTFCModel.IdProyectoPlantilla", "PlantillaTarea");
             }
             set {
                 // A null collection is ignored. Otherwise InitializeRelatedCollection adopts the
                 // given collection, which deserialization relies on.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlantillaTarea>("TareasTFCModel.IdProyectoPlantilla", "PlantillaTarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<PlantillaTarea>("TareasTFCModel.IdProyectoPlantilla", "PlantillaTarea", value);
                 }
             }
         }
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "idProyecto", "Tarea")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TareasTFCModel", "idProyecto", "Tarea")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Tarea> Tarea {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Tarea> Tarea {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Tarea>("TareasTFCModel.idProyecto", "Tarea");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Tarea>("TareasTFCModel.idProyecto", "Tarea");
             }
             set {
                 // A null value is ignored, so this setter cannot clear the task collection.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Tarea>("TareasTFCModel.idProyecto", "Tarea", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Tarea>("TareasTFCModel.idProyecto", "Tarea", value);
                 }
             }
         }
@@ -824,8 +824,8 @@ namespace MVC_Tareas_TFC.Models {
     /// </KeyProperties>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="sysdiagrams")]
-    public partial class sysdiagrams : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TareasTFCModel", Name="sysdiagrams")]
+    public partial class sysdiagrams : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Crear un nuevo objeto sysdiagrams.
         /// </summary>
@@ -841,7 +841,7 @@ namespace MVC_Tareas_TFC.Models {
         }
         #region Propiedades primitivas
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string name {
             get {
@@ -851,7 +851,7 @@ namespace MVC_Tareas_TFC.Models {
                 OnnameChanging(value);
                 ReportPropertyChanging("name");
                 // False marks the name as required. Assigning null throws.
-                _name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("name");
                 OnnameChanged();
             }
@@ -860,7 +860,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnnameChanging(string value);
         partial void OnnameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int principal_id {
             get {
@@ -869,7 +869,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 Onprincipal_idChanging(value);
                 ReportPropertyChanging("principal_id");
-                _principal_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _principal_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("principal_id");
                 Onprincipal_idChanged();
             }
@@ -878,7 +878,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void Onprincipal_idChanging(int value);
         partial void Onprincipal_idChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int diagram_id {
             get {
@@ -889,7 +889,7 @@ namespace MVC_Tareas_TFC.Models {
                 if (_diagram_id != value) {
                     Ondiagram_idChanging(value);
                     ReportPropertyChanging("diagram_id");
-                    _diagram_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _diagram_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("diagram_id");
                     Ondiagram_idChanged();
                 }
@@ -899,7 +899,7 @@ namespace MVC_Tareas_TFC.Models {
         partial void Ondiagram_idChanging(int value);
         partial void Ondiagram_idChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> version {
             get {
@@ -908,7 +908,7 @@ namespace MVC_Tareas_TFC.Models {
             set {
                 OnversionChanging(value);
                 ReportPropertyChanging("version");
-                _version = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _version = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("version");
                 OnversionChanged();
             }
@@ -917,16 +917,16 @@ namespace MVC_Tareas_TFC.Models {
         partial void OnversionChanging(global::System.Nullable<int> value);
         partial void OnversionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] definition {
             get {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_definition);
             }
             set {
                 OndefinitionChanging(value);
                 ReportPropertyChanging("definition");
-                _definition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _definition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("definition");
                 OndefinitionChanged();
             }

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="MVC_Tareas_TFC.MvcApplication" Language="C#" %>
