@@ -186,6 +186,11 @@ namespace MVC_Tareas_TFC.Controllers
             return View(usuario);
         }
 
+        public ActionResult NoPermitido()
+        {
+            return View();
+        }
+
         //
         // GET: /Usuario/Delete/5
         [Authorize(Roles = "Administrador")]
