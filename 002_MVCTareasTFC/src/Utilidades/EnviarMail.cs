@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Web;
 using MVC_Tareas_TFC.Models;
@@ -21,12 +22,10 @@ namespace MVC_Tareas_TFC.Utilidades
                 //se obtiene de la bbdd el email del usuario en la tabla TFC_usuariosMail
                 destinatario = db.TFC_usuariosMail.Where(c => c.IdUsuario == idCreador).First().LoweredEmail.ToString();
 
-                //Se configuran los datos para hacer el envio a traves del servidor SMTP de GMAIL
-                WebMail.SmtpServer = "smtp.gmail.com";
-                // Port 587 with EnableSsl set means the connection is switched to TLS before the
-                // credentials are sent.
-                WebMail.SmtpPort = 587;
-                WebMail.EnableSsl = true;
+                //Se configuran los datos del servidor SMTP que indica el Web.config
+                WebMail.SmtpServer = ConfigurationManager.AppSettings["ServidorSmtp"];
+                WebMail.SmtpPort = int.Parse(ConfigurationManager.AppSettings["PuertoSmtp"]);
+                WebMail.EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpSsl"]);
                 WebMail.UserName = "avisos.tareas@correo.example";
                 WebMail.From = "avisos.tareas@correo.example";
                 WebMail.Password = "<SMTP_PASSWORD>";
