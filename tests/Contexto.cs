@@ -23,6 +23,7 @@ namespace MVC_Tareas_TFC.Tests
         }
         public override IPrincipal User { get { return usuario; } set { usuario = value; } }
         public override HttpRequestBase Request { get { return peticion; } }
+        public override HttpResponseBase Response { get { return new RespuestaFalsa(); } }
         public override IDictionary Items { get { return new Hashtable(); } }
         public PeticionFalsa Peticion { get { return peticion; } }
 
@@ -43,6 +44,14 @@ namespace MVC_Tareas_TFC.Tests
         public readonly FicherosFalsos Ficheros = new FicherosFalsos();
         public override HttpFileCollectionBase Files { get { return Ficheros; } }
         public override bool IsAuthenticated { get { return true; } }
+        public override Uri Url { get { return new Uri("http://localhost/"); } }
+        public override string ApplicationPath { get { return "/"; } }
+        public override System.Collections.Specialized.NameValueCollection ServerVariables { get { return new System.Collections.Specialized.NameValueCollection(); } }
+    }
+
+    public class RespuestaFalsa : HttpResponseBase
+    {
+        public override string ApplyAppPathModifier(string virtualPath) { return virtualPath; }
     }
 
     public class FicherosFalsos : HttpFileCollectionBase

@@ -23,15 +23,18 @@ namespace MVC_Tareas_TFC.Tests
             string sitio = Path.Combine(Raiz, "002_MVCTareasTFC", "src");
             Copiar(Path.Combine(origen, "002_MVCTareasTFC", "src"), sitio);
             File.Delete(Path.Combine(sitio, "App_Data", "TareasTFC.db"));
+            Copiar(Path.Combine(origen, "stubs", "ReceptorSmtp", "bin"), Path.Combine(Raiz, "stubs", "ReceptorSmtp", "bin"));
             File.Copy(Path.Combine(origen, "iniciar.sh"), Path.Combine(Raiz, "iniciar.sh"));
             var inicio = new ProcessStartInfo("setsid", "bash " + Path.Combine(Raiz, "iniciar.sh")) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             inicio.EnvironmentVariables["PUERTO"] = Puerto.ToString();
             inicio.EnvironmentVariables["PUERTO_FCGI"] = (Puerto + 1000).ToString();
+            inicio.EnvironmentVariables["PUERTO_SMTP"] = (Puerto + 2000).ToString();
             proceso = Process.Start(inicio);
             for (int i = 0; i < 120; i++)
             {
-                try { Pedir("GET", "/Home/About", null, new CookieContainer()); return; }
-                catch (WebException) { Thread.Sleep(500); }
+                try { if (Pedir("GET", "/Home/About", null, new CookieContainer()).Item1 == 200) return; }
+                catch (WebException) { }
+                Thread.Sleep(500);
             }
             throw new TimeoutException("El sitio no ha arrancado");
         }
