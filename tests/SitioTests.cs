@@ -6,11 +6,11 @@ using Xunit;
 
 namespace MVC_Tareas_TFC.Tests
 {
-    /// <summary>Inicio de sesión, roles y registro a través del sitio arrancado.</summary>
-    public class AccountTests : IClassFixture<Sitio>
+    /// <summary>Inicio de sesión, roles, registro y baja de usuarios a través del sitio arrancado.</summary>
+    public class SitioTests : IClassFixture<Sitio>
     {
         private readonly Sitio sitio;
-        public AccountTests(Sitio sitio) { this.sitio = sitio; }
+        public SitioTests(Sitio sitio) { this.sitio = sitio; }
 
         private CookieContainer Entrar(string usuario, string password, out Tuple<int, string, string> respuesta)
         {
@@ -64,6 +64,39 @@ namespace MVC_Tareas_TFC.Tests
             Tuple<int, string, string> entrada;
             Entrar("Nueva", "secreta1", out entrada);
             Assert.Equal(302, entrada.Item1);
+        }
+    
+        [Fact]
+        public void ElUsuarioConTareasNoSeEliminaYSinTareasSeEliminaConSuCuenta()
+        {
+            sitio.Pedir("POST", "/Account/Register", "UserName=Temporal&Email=t%40x.example&Password=temporal1&ConfirmPassword=temporal1", new CookieContainer());
+            Tuple<int, string, string> respuesta;
+            var admin = Entrar("admin", "admin123", out respuesta);
+            AppDomain.CurrentDomain.SetData("DataDirectory", sitio.DatosApp);
+            Guid cuenta, rol;
+            using (var db = new TareasTFCEntities())
+            {
+                cuenta = db.aspnet_Users.Single(u => u.LoweredUserName == "temporal").UserId;
+                rol = db.aspnet_Roles.Single(r => r.RoleName == "Usuario").RoleId;
+            }
+            Assert.Equal(302, sitio.Pedir("POST", "/Usuario/Create", "NombreUsuario=Temporal&IdDepartamento=1&RoleID=" + rol + "&UserId=" + cuenta +
+                "&AvisarCuandoLea=false&AvisarCambiosEstado=false&AvisarCuandoFinalize=false&EnviarPorEmail=false", admin).Item1);
+            int id;
+            using (var db = new TareasTFCEntities()) id = db.Usuario.Single(u => u.UserId == cuenta).IdUsuario;
+
+            sitio.Pedir("POST", "/Tarea/Create", "IdProyecto=1&IdUsuarioDestinatario=2&Descripcion=Bloquea&DetalleTarea=x", admin);
+            Assert.Contains("No se puede eliminar", sitio.Pedir("GET", "/Usuario/Delete/2", null, admin).Item3);
+            Assert.DoesNotContain("<form", sitio.Pedir("GET", "/Usuario/Delete/2", null, admin).Item3.Split(new[] { "contenido" }, StringSplitOptions.None)[1]);
+
+            Assert.Contains("Eliminar este usuario", sitio.Pedir("GET", "/Usuario/Delete/" + id, null, admin).Item3);
+            var borrado = sitio.Pedir("POST", "/Usuario/Delete/" + id, "", admin);
+            Assert.EndsWith("/Account/Index", borrado.Item2);
+            using (var db = new TareasTFCEntities())
+            {
+                Assert.False(db.Usuario.Any(u => u.IdUsuario == id));
+                Assert.False(db.aspnet_Users.Any(u => u.UserId == cuenta));
+                Assert.False(db.aspnet_Membership.Any(m => m.UserId == cuenta));
+            }
         }
     }
 }
