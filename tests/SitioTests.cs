@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MVC_Tareas_TFC.Tests
 {
-    /// <summary>Inicio de sesión, roles, registro y baja de usuarios a través del sitio arrancado.</summary>
+    /// <summary>Inicio de sesión, roles, registro, baja de usuarios y alta de tareas a través del sitio arrancado.</summary>
     public class SitioTests : IClassFixture<Sitio>
     {
         private readonly Sitio sitio;
@@ -66,6 +66,18 @@ namespace MVC_Tareas_TFC.Tests
             Assert.Equal(302, entrada.Item1);
         }
     
+        [Fact]
+        public void UnaTareaConElDetalleVacioSeCreaConElDetalleVacio()
+        {
+            Tuple<int, string, string> respuesta;
+            var admin = Entrar("admin", "admin123", out respuesta);
+            var creada = sitio.Pedir("POST", "/Tarea/Create", "IdProyecto=1&IdUsuarioDestinatario=2&Descripcion=Sin+detalle&DetalleTarea=", admin);
+            Assert.Equal(302, creada.Item1);
+            AppDomain.CurrentDomain.SetData("DataDirectory", sitio.DatosApp);
+            using (var db = new TareasTFCEntities())
+                Assert.Equal("", db.Tarea.Single(t => t.Descripcion == "Sin detalle").DetalleTarea);
+        }
+
         [Fact]
         public void ElUsuarioConTareasNoSeEliminaYSinTareasSeEliminaConSuCuenta()
         {

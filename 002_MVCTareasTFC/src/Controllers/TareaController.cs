@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web.Mvc;
+using System.Web.Routing;
 using MVC_Tareas_TFC.Models;
 using MVC_Tareas_TFC.Utilidades;
 
@@ -48,6 +49,9 @@ namespace MVC_Tareas_TFC.Controllers
             ViewBag.idusuarioDestinatario = new SelectList(db.Usuario, "IdUsuario", "NombreUsuario", idusuarioDestinatario);
             ViewBag.idproyecto = new SelectList(db.Proyecto, "IdProyecto", "Descripcion", idproyecto);
             ViewBag.pagina = pagina;
+            ViewBag.orden = orden;
+            ViewBag.sentido = sentido;
+            ViewBag.filtros = new RouteValueDictionary(new { idestadotarea, idusuarioDestinatario, idproyecto, busquedadesc, chkadjuntos, chkcomentarios, chkfinalizadas });
             ViewBag.total = tareaServices.ContarTareas(usuarios, idUsuario, idestadotarea, idusuarioDestinatario, idproyecto, busquedadesc, chkadjuntos, chkcomentarios, chkfinalizadas);
             ViewBag.paginas = Math.Max(1, (ViewBag.total + TareasPorPagina - 1) / TareasPorPagina);
             return View(tareaServices.ObtenerPaginaDeTareasFiltrada(pagina, TareasPorPagina, orden, sentido, usuarios, idUsuario, idestadotarea, idusuarioDestinatario, idproyecto, busquedadesc, chkadjuntos, chkcomentarios, chkfinalizadas));
@@ -67,6 +71,8 @@ namespace MVC_Tareas_TFC.Controllers
         [HttpPost]
         public ActionResult Create(Tarea tarea)
         {
+            // El enlazador deja en null un detalle vacío, que el modelo rechaza: la tarea se crea con el detalle vacío.
+            ModelState.Remove("DetalleTarea");
             if (string.IsNullOrWhiteSpace(tarea.Descripcion)) ModelState.AddModelError("Descripcion", "La descripción es obligatoria");
             if (ModelState.IsValid)
             {
