@@ -18,11 +18,36 @@ namespace MVC_Tareas_TFC.Tests
             var controlador = ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas");
             var nuevo = (ComentarioTarea)((ViewResult)controlador.Create(tarea.IdTarea)).Model;
             nuevo.Comentario = "Hecho a medias";
-            Assert.IsType<JsonResult>(ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas").Create(nuevo));
+            nuevo.IdUsuario = 1;
+            Assert.Equal("{ ok = True }", ((JsonResult)ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas").Create(nuevo)).Data.ToString());
             var guardado = db.ComentarioTarea.Single();
             Assert.Equal(2, guardado.IdUsuario);
             Assert.Equal(tarea.IdTarea, guardado.IdTarea);
             Assert.True((DateTime.Now - guardado.FechaComentario).TotalMinutes < 1);
+
+            var invalido = ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas");
+            invalido.ModelState.AddModelError("Comentario", "Este campo es obligatorio");
+            Assert.Equal("{ ok = False }", ((JsonResult)invalido.Create(new ComentarioTarea { IdTarea = tarea.IdTarea })).Data.ToString());
+        }
+
+        [Fact]
+        public void SoloElAutorEditaYEliminaSuComentarioYSoloSuTexto()
+        {
+            var tarea = NuevaTarea("Con comentario", 1, 2);
+            var otra = NuevaTarea("Otra", 1, 2);
+            db.ComentarioTarea.AddObject(new ComentarioTarea { IdTarea = tarea.IdTarea, IdUsuario = 1, Comentario = "Del admin", FechaComentario = new DateTime(2026, 1, 2) });
+            db.SaveChanges();
+            int id = db.ComentarioTarea.Single().IdComentarioTarea;
+            var falsificado = new ComentarioTarea { IdComentarioTarea = id, IdTarea = otra.IdTarea, IdUsuario = 2, Comentario = "Cambiado", FechaComentario = new DateTime(2020, 1, 1) };
+            Assert.IsType<HttpStatusCodeResult>(ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas").Edit(falsificado));
+            Assert.IsType<HttpStatusCodeResult>(ContextoFalso.Controlador(new ComentarioTareaController(), "Dep_Sistemas").DeleteConfirmed(id));
+            Assert.IsType<RedirectToRouteResult>(ContextoFalso.Controlador(new ComentarioTareaController(), "admin").Edit(falsificado));
+            using (var leida = new TareasTFCEntities())
+            {
+                var comentario = leida.ComentarioTarea.Single();
+                Assert.Equal(new object[] { "Cambiado", tarea.IdTarea, 1, new DateTime(2026, 1, 2) },
+                    new object[] { comentario.Comentario, comentario.IdTarea, comentario.IdUsuario, comentario.FechaComentario });
+            }
         }
 
         [Fact]
@@ -61,6 +86,9 @@ namespace MVC_Tareas_TFC.Tests
             var vacio = ContextoFalso.Controlador(new UsuarioController(), "admin");
             Assert.IsType<ViewResult>(vacio.EditarUsuario(new Usuario { NombreUsuario = "x", IdDepartamento = 1 }, ""));
             Assert.False(vacio.ModelState.IsValid);
+            var invalido = ContextoFalso.Controlador(new UsuarioController(), "admin");
+            invalido.ModelState.AddModelError("NombreUsuario", "Este campo es obligatorio");
+            Assert.IsType<SelectList>(((ViewResult)invalido.EditarUsuario(new Usuario { IdDepartamento = 1 }, "a@b.example")).ViewData["IdDepartamento"]);
 
             db.aspnet_Users.AddObject(new aspnet_Users { ApplicationId = db.aspnet_Applications.Single().ApplicationId, UserId = Guid.NewGuid(), UserName = "sinficha", LoweredUserName = "sinficha", LastActivityDate = DateTime.Now });
             db.SaveChanges();

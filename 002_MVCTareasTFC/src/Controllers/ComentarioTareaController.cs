@@ -53,13 +53,16 @@ namespace MVC_Tareas_TFC.Controllers
 
             if (ModelState.IsValid)
             {
+                //El autor del comentario es siempre el usuario conectado
+                comentariotarea.IdUsuario = new UsuarioServices().devolverIdUsuario(User.Identity.Name, db);
                 comentariotarea.FechaComentario = DateTime.Now;
                 db.ComentarioTarea.AddObject(comentariotarea);
 
                 db.SaveChanges();
+                return Json(new { ok = true});
              }
 
-            return Json(new { ok = true});
+            return Json(new { ok = false});
         }
         
         //
@@ -79,10 +82,18 @@ namespace MVC_Tareas_TFC.Controllers
         [HttpPost]
         public ActionResult Edit(ComentarioTarea comentariotarea)
         {
+            //Solo el autor modifica su comentario; la tarea, el autor y la fecha son los guardados
+            ComentarioTarea comentario_actual = db.ComentarioTarea.Single(c => c.IdComentarioTarea == comentariotarea.IdComentarioTarea);
+            if (comentario_actual.IdUsuario != new UsuarioServices().devolverIdUsuario(User.Identity.Name, db))
+            {
+                return new HttpStatusCodeResult(403);
+            }
+            comentariotarea.IdTarea = comentario_actual.IdTarea;
+            comentariotarea.IdUsuario = comentario_actual.IdUsuario;
+            comentariotarea.FechaComentario = comentario_actual.FechaComentario;
             if (ModelState.IsValid)
             {
-                db.ComentarioTarea.Attach(comentariotarea);
-                db.ObjectStateManager.ChangeObjectState(comentariotarea, EntityState.Modified);
+                db.ComentarioTarea.ApplyCurrentValues(comentariotarea);
                 db.SaveChanges();
                 return RedirectToAction("Index","Tarea");
             }
@@ -107,6 +118,11 @@ namespace MVC_Tareas_TFC.Controllers
         public ActionResult DeleteConfirmed(int id)
         {            
             ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
+            //Solo el autor elimina su comentario
+            if (comentariotarea.IdUsuario != new UsuarioServices().devolverIdUsuario(User.Identity.Name, db))
+            {
+                return new HttpStatusCodeResult(403);
+            }
             db.ComentarioTarea.DeleteObject(comentariotarea);
             db.SaveChanges();
             return RedirectToAction("Index","tarea");

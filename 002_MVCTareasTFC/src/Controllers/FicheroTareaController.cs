@@ -33,6 +33,8 @@ namespace MVC_Tareas_TFC.Controllers
 
                 foreach (string upload in Request.Files)
                 {
+                    //Cada fichero subido es una fila nueva de la misma tarea
+                    fichero = new FicheroTarea { IdTarea = fichero.IdTarea };
                     DatosFiles = new byte[Request.Files[upload].InputStream.Length];
 
                     Request.Files[upload].InputStream.Read(DatosFiles, 0, Convert.ToInt32(Request.Files[upload].InputStream.Length));
@@ -61,7 +63,13 @@ namespace MVC_Tareas_TFC.Controllers
             fichero = db.FicheroTarea.Where(c => c.IdFichero == id).First();
             fileData = fichero.fichero.ToArray();
             fileName = fichero.Descripcion;
-            return File(fileData, "text", fileName);
+            return File(fileData, "application/octet-stream", fileName);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            db.Dispose();
+            base.Dispose(disposing);
         }
 
     }

@@ -183,6 +183,9 @@ namespace MVC_Tareas_TFC.Controllers
                 return RedirectToAction("Index", "tarea");
             }
           
+            ViewBag.IdDepartamento = new SelectList(db.Departamento, "IdDepartamento", "NombreDepartamento", usuario.IdDepartamento);
+            ViewBag.RoleID = new SelectList(db.aspnet_Roles, "RoleId", "RoleName", usuario.RoleID);
+            ViewBag.UserId = new SelectList(db.aspnet_Users, "UserId", "UserName", usuario.UserId);
             return View(usuario);
         }
 
