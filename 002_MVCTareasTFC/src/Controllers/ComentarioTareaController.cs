@@ -82,9 +82,9 @@ namespace MVC_Tareas_TFC.Controllers
         [HttpPost]
         public ActionResult Edit(ComentarioTarea comentariotarea)
         {
-            //Solo el autor modifica su comentario; la tarea, el autor y la fecha son los guardados
+            //La tarea, el autor y la fecha son los guardados; solo cambia el texto
             ComentarioTarea comentario_actual = db.ComentarioTarea.Single(c => c.IdComentarioTarea == comentariotarea.IdComentarioTarea);
-            if (comentario_actual.IdUsuario != new UsuarioServices().devolverIdUsuario(User.Identity.Name, db))
+            if (!EsDelUsuarioConectado(comentario_actual))
             {
                 return new HttpStatusCodeResult(403);
             }
@@ -118,14 +118,19 @@ namespace MVC_Tareas_TFC.Controllers
         public ActionResult DeleteConfirmed(int id)
         {            
             ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
-            //Solo el autor elimina su comentario
-            if (comentariotarea.IdUsuario != new UsuarioServices().devolverIdUsuario(User.Identity.Name, db))
+            if (!EsDelUsuarioConectado(comentariotarea))
             {
                 return new HttpStatusCodeResult(403);
             }
             db.ComentarioTarea.DeleteObject(comentariotarea);
             db.SaveChanges();
             return RedirectToAction("Index","tarea");
+        }
+
+        //Solo el autor de un comentario lo modifica o lo elimina
+        private bool EsDelUsuarioConectado(ComentarioTarea comentariotarea)
+        {
+            return comentariotarea.IdUsuario == new UsuarioServices().devolverIdUsuario(User.Identity.Name, db);
         }
 
         protected override void Dispose(bool disposing)
