@@ -41,17 +41,7 @@ namespace MVC_Tareas_TFC.Controllers
             tarea.DetalleTarea = plantillatarea.DetalleTarea;
             tarea.IdProyecto = plantillatarea.IdProyecto;
             tarea.IdUsuarioDestinatario = plantillatarea.IdUsuario;
-            tarea.IdUsuarioCreador = _usuarioservices.devolverIdUsuario(User.Identity.Name, db);
-            tarea.FechaCreacion = DateTime.Now;
-            tarea.IdEstadoTareaAnterior = 1;
-            tarea.IdEstadoTarea = 1;
-            tarea.Finalizada = false;
-            tarea.Leida = false;
-            tarea.MinutosEmpleados = 0;
-            tarea.RevisadoCambioEstado = true;
-            tarea.RevisadoFinalizado = false;
-            tarea.RevisadoLeido = false;
-            tarea.RevisadoRevisionCreador = true;
+            TareaServices.ValoresIniciales(tarea, _usuarioservices.devolverIdUsuario(User.Identity.Name, db));
 
             db.Tarea.AddObject(tarea);
             db.SaveChanges();

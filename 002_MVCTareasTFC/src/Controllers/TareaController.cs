@@ -76,19 +76,8 @@ namespace MVC_Tareas_TFC.Controllers
             if (string.IsNullOrWhiteSpace(tarea.Descripcion)) ModelState.AddModelError("Descripcion", "La descripción es obligatoria");
             if (ModelState.IsValid)
             {
-                // Los mismos valores iniciales que PlantillaTareaController.CrearDesdePlantilla.
                 tarea.DetalleTarea = tarea.DetalleTarea ?? "";
-                tarea.IdUsuarioCreador = usuarioServices.devolverIdUsuario(User.Identity.Name, db);
-                tarea.FechaCreacion = DateTime.Now;
-                tarea.IdEstadoTareaAnterior = 1;
-                tarea.IdEstadoTarea = 1;
-                tarea.Finalizada = false;
-                tarea.Leida = false;
-                tarea.MinutosEmpleados = 0;
-                tarea.RevisadoCambioEstado = true;
-                tarea.RevisadoFinalizado = false;
-                tarea.RevisadoLeido = false;
-                tarea.RevisadoRevisionCreador = true;
+                TareaServices.ValoresIniciales(tarea, usuarioServices.devolverIdUsuario(User.Identity.Name, db));
                 db.Tarea.AddObject(tarea);
                 db.SaveChanges();
                 return RedirectToAction("Details", new { id = tarea.IdTarea });

@@ -217,6 +217,22 @@ namespace MVC_Tareas_TFC.Models
                 .ToList();
         }
 
+        //Valores iniciales de una tarea nueva, la cree el usuario o salga de una plantilla
+        public static void ValoresIniciales(Tarea tarea, int idUsuarioCreador)
+        {
+            tarea.IdUsuarioCreador = idUsuarioCreador;
+            tarea.FechaCreacion = DateTime.Now;
+            tarea.IdEstadoTareaAnterior = 1;
+            tarea.IdEstadoTarea = 1;
+            tarea.Finalizada = false;
+            tarea.Leida = false;
+            tarea.MinutosEmpleados = 0;
+            tarea.RevisadoCambioEstado = true;
+            tarea.RevisadoFinalizado = false;
+            tarea.RevisadoLeido = false;
+            tarea.RevisadoRevisionCreador = true;
+        }
+
         public void Dispose()
         {
             db.Dispose();
