@@ -3,7 +3,7 @@
 # Compila si hace falta, arranca el receptor SMTP de stubs/ y crea App_Data/TareasTFC.db desde App_Data/TareasTFC.sql si no existe.
 set -euo pipefail
 raiz=$(cd "$(dirname "$0")" && pwd)
-sitio="$raiz/002_MVCTareasTFC/src"
+sitio="$raiz/MVC_Tareas_TFC"
 puerto=${PUERTO:-8080}
 puerto_fcgi=${PUERTO_FCGI:-9000}
 puerto_smtp=${PUERTO_SMTP:-2525}

@@ -21,7 +21,7 @@ namespace MVC_Tareas_TFC.Tests
             Carpeta = Path.Combine(Path.GetTempPath(), "tareas-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Carpeta);
             string raiz = AppDomain.CurrentDomain.BaseDirectory;
-            string script = File.ReadAllText(Path.Combine(raiz, "..", "..", "002_MVCTareasTFC", "src", "App_Data", "TareasTFC.sql"));
+            string script = File.ReadAllText(Path.Combine(raiz, "..", "..", "MVC_Tareas_TFC", "App_Data", "TareasTFC.sql"));
             using (var conexion = new SQLiteConnection("Data Source=" + Path.Combine(Carpeta, "TareasTFC.db")))
             {
                 conexion.Open();

@@ -20,8 +20,8 @@ namespace MVC_Tareas_TFC.Tests
         public Sitio()
         {
             string origen = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", ".."));
-            string sitio = Path.Combine(Raiz, "002_MVCTareasTFC", "src");
-            Copiar(Path.Combine(origen, "002_MVCTareasTFC", "src"), sitio);
+            string sitio = Path.Combine(Raiz, "MVC_Tareas_TFC");
+            Copiar(Path.Combine(origen, "MVC_Tareas_TFC"), sitio);
             File.Delete(Path.Combine(sitio, "App_Data", "TareasTFC.db"));
             Copiar(Path.Combine(origen, "stubs", "ReceptorSmtp", "bin"), Path.Combine(Raiz, "stubs", "ReceptorSmtp", "bin"));
             File.Copy(Path.Combine(origen, "iniciar.sh"), Path.Combine(Raiz, "iniciar.sh"));
@@ -39,7 +39,7 @@ namespace MVC_Tareas_TFC.Tests
             throw new TimeoutException("El sitio no ha arrancado");
         }
 
-        public string DatosApp { get { return Path.Combine(Raiz, "002_MVCTareasTFC", "src", "App_Data"); } }
+        public string DatosApp { get { return Path.Combine(Raiz, "MVC_Tareas_TFC", "App_Data"); } }
 
         private static void Copiar(string de, string a)
         {
