@@ -15,7 +15,7 @@ namespace MVC_Tareas_TFC.Models
             if (usuario == null)
                 return 0;
             else
-                return (int)usuario.IdUsuario;
+                return usuario.IdUsuario;
         }
         // El departamento de sistemas no es un usuario específico y no estará marcado como asignado a ninguno, por ello
         // se buscará segun el usuario generico -> Dep_sistemas
@@ -29,7 +29,7 @@ namespace MVC_Tareas_TFC.Models
             // First here throws if the shared account has no Usuario row, unlike devolverIdUsuario
             // which returns 0.
             usuario = db.Usuario.Where(c => c.UserId == guid).First();
-            return (int)usuario.IdUsuario;
+            return usuario.IdUsuario;
         }
     }
 }

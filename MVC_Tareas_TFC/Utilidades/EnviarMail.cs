@@ -20,7 +20,7 @@ namespace MVC_Tareas_TFC.Utilidades
             try
             {
                 //se obtiene de la bbdd el email del usuario en la tabla TFC_usuariosMail
-                destinatario = db.TFC_usuariosMail.Where(c => c.IdUsuario == idCreador).First().LoweredEmail.ToString();
+                destinatario = db.TFC_usuariosMail.Where(c => c.IdUsuario == idCreador).First().LoweredEmail;
 
                 //Se configuran los datos del servidor SMTP que indica el Web.config
                 WebMail.SmtpServer = ConfigurationManager.AppSettings["ServidorSmtp"];
