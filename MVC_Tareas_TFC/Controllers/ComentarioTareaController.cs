@@ -34,12 +34,12 @@ namespace MVC_Tareas_TFC.Controllers
 
         public ActionResult Create(int IdTarea)
         {
-            var UsuarioServices = new UsuarioServices();
+            var usuarioServices = new UsuarioServices();
 
             ComentarioTarea comentario = new ComentarioTarea();
 
             comentario.IdTarea = IdTarea;
-            comentario.IdUsuario = UsuarioServices.devolverIdUsuario(User.Identity.Name, db);
+            comentario.IdUsuario = usuarioServices.devolverIdUsuario(User.Identity.Name, db);
 
             return View(comentario);
         } 

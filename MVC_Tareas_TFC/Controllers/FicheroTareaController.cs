@@ -27,7 +27,7 @@ namespace MVC_Tareas_TFC.Controllers
         [HttpPost]
         public ActionResult SubirFichero(HttpPostedFileBase Files, FicheroTarea fichero)
         {
-            var UsuarioServices = new UsuarioServices();
+            var usuarioServices = new UsuarioServices();
 
                 byte[] DatosFiles;
 
@@ -42,7 +42,7 @@ namespace MVC_Tareas_TFC.Controllers
                     fichero.fichero = DatosFiles;
                     fichero.Descripcion = Path.GetFileName(Request.Files[upload].FileName);
                     fichero.Fecha = DateTime.Now;
-                    fichero.IdUsuario = UsuarioServices.devolverIdUsuario(User.Identity.Name, db);
+                    fichero.IdUsuario = usuarioServices.devolverIdUsuario(User.Identity.Name, db);
 
                     db.FicheroTarea.AddObject(fichero);
 

@@ -31,7 +31,7 @@ namespace MVC_Tareas_TFC.Controllers
         [HttpPost]
         public ActionResult CrearDesdePlantilla(PlantillaTarea plantillatarea)
         {
-            UsuarioServices _usuarioservices = new UsuarioServices();
+            UsuarioServices usuarioServices = new UsuarioServices();
 
             Models.Tarea tarea=new Models.Tarea();
             tarea.AvisarCambiosEstado = plantillatarea.AvisarCambiosEstado;
@@ -41,7 +41,7 @@ namespace MVC_Tareas_TFC.Controllers
             tarea.DetalleTarea = plantillatarea.DetalleTarea;
             tarea.IdProyecto = plantillatarea.IdProyecto;
             tarea.IdUsuarioDestinatario = plantillatarea.IdUsuario;
-            TareaServices.ValoresIniciales(tarea, _usuarioservices.devolverIdUsuario(User.Identity.Name, db));
+            TareaServices.ValoresIniciales(tarea, usuarioServices.devolverIdUsuario(User.Identity.Name, db));
 
             db.Tarea.AddObject(tarea);
             db.SaveChanges();

@@ -112,19 +112,19 @@ namespace MVC_Tareas_TFC.Controllers
         public ActionResult EditarUsuario()
         {
             //Obtenemos el idusuario mediante un metodo
-            UsuarioServices idusuario = new UsuarioServices();
+            UsuarioServices usuarioServices = new UsuarioServices();
             // The signed-in name is resolved to an IdUsuario. 0 is treated as no matching Usuario
             // row.
-            int _idusuario = idusuario.devolverIdUsuario(User.Identity.Name, db);
+            int idUsuario = usuarioServices.devolverIdUsuario(User.Identity.Name, db);
 
             //Si no existe redirigimos a la pagina de Aviso
-            if (_idusuario == 0)
+            if (idUsuario == 0)
             {
                 return Redirect("NoPermitido");
             }
 
-            //Creamos un objeto usuario que devolvera el usuario buscando por su _idusuario
-            Usuario usuario = db.Usuario.Single(u => u.IdUsuario == _idusuario);
+            //Creamos un objeto usuario que devolvera el usuario buscando por su idUsuario
+            Usuario usuario = db.Usuario.Single(u => u.IdUsuario == idUsuario);
 
             //Almacenamos en una variable email el campo email de la tabla aspnet_Membership que buscamos por su UserId del usuario
             var email = db.aspnet_Membership.Single(c => c.UserId == usuario.UserId).LoweredEmail;
@@ -140,17 +140,17 @@ namespace MVC_Tareas_TFC.Controllers
         public ActionResult EditarUsuario(Usuario usuario, string textBoxEmail)
         {
             //Obtenemos el idusuario del usuario conectado mediante un metodo
-            UsuarioServices idusuario = new UsuarioServices();
-            int _idusuario = idusuario.devolverIdUsuario(User.Identity.Name, db);
+            UsuarioServices usuarioServices = new UsuarioServices();
+            int idUsuario = usuarioServices.devolverIdUsuario(User.Identity.Name, db);
 
             //Si no existe redirigimos a la pagina de Aviso
-            if (_idusuario == 0)
+            if (idUsuario == 0)
             {
                 return Redirect("NoPermitido");
             }
 
             //El usuario que se modifica es siempre el conectado, con su cuenta y su rol actuales
-            Usuario usuario_actual = db.Usuario.Single(u => u.IdUsuario == _idusuario);
+            Usuario usuario_actual = db.Usuario.Single(u => u.IdUsuario == idUsuario);
             // Overwrite the keys from the posted form with the signed-in user's own values, so the
             // form cannot target another row, account or role. ApplyCurrentValues below also needs
             // IdUsuario to match the entity loaded just above.

@@ -179,7 +179,7 @@ namespace MVC_Tareas_TFC.Models
                 .Take(tareasPorPagina)
                 .ToList();
         }
-        public IEnumerable<Tarea> ObtenerPaginaDeTareasFiltrada(int paginaActual, int tareasPorPagina, string columnaOrdenacion, string sentidoOrdenacion, bool Sistemas, int idusuario, int idestadotarea, int idusuarioDestinatario, int idproyecto, string busquedadesc, bool chkadjuntos, bool chkcomentarios, bool chkfinalizadas)
+        public IEnumerable<Tarea> ObtenerPaginaDeTareasFiltrada(int paginaActual, int tareasPorPagina, string columnaOrdenacion, string sentidoOrdenacion, bool usuarios, int idusuario, int idestadotarea, int idusuarioDestinatario, int idproyecto, string busquedadesc, bool chkadjuntos, bool chkcomentarios, bool chkfinalizadas)
         {
             sentidoOrdenacion = sentidoOrdenacion.Equals("desc", StringComparison.CurrentCultureIgnoreCase) ? sentidoOrdenacion : "asc";
             string[] columnasPermitidas = new[] { "descripcion", "proyecto.descripcion", "fechacreacion", "leida", "estadotarea.descripcion", "usuario1.nombreusuario" };
@@ -190,7 +190,7 @@ namespace MVC_Tareas_TFC.Models
              
             IQueryable<Tarea> query = db.Tarea.OrderBy("it." + columnaOrdenacion + " " + sentidoOrdenacion);
             
-            query = queryTareasFiltrada(Sistemas, idusuario, idestadotarea, idusuarioDestinatario, idproyecto, busquedadesc, chkadjuntos, chkcomentarios, chkfinalizadas, query);
+            query = queryTareasFiltrada(usuarios, idusuario, idestadotarea, idusuarioDestinatario, idproyecto, busquedadesc, chkadjuntos, chkcomentarios, chkfinalizadas, query);
 
             return query
                 .Skip((paginaActual - 1) * tareasPorPagina)
