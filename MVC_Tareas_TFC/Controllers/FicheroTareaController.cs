@@ -56,14 +56,8 @@ namespace MVC_Tareas_TFC.Controllers
 
         public FileContentResult BajarFichero(int id)
         {
-            byte[] fileData;    
-            string fileName;   
-        
-            var fichero = new FicheroTarea(); 
-            fichero = db.FicheroTarea.Where(c => c.IdFichero == id).First();
-            fileData = fichero.fichero.ToArray();
-            fileName = fichero.Descripcion;
-            return File(fileData, "application/octet-stream", fileName);
+            var fichero = db.FicheroTarea.Where(c => c.IdFichero == id).First();
+            return File(fichero.fichero, "application/octet-stream", fichero.Descripcion);
         }
 
         protected override void Dispose(bool disposing)
