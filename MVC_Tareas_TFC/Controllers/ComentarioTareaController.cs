@@ -71,8 +71,6 @@ namespace MVC_Tareas_TFC.Controllers
         public ActionResult Edit(int id)
         {
             ComentarioTarea comentariotarea = db.ComentarioTarea.Single(c => c.IdComentarioTarea == id);
-            ViewBag.IdTarea = new SelectList(db.Tarea, "IdTarea", "Descripcion", comentariotarea.IdTarea);
-            ViewBag.IdUsuario = new SelectList(db.Usuario, "IdUsuario", "NombreUsuario", comentariotarea.IdUsuario);
             return View(comentariotarea);
         }
 
@@ -97,8 +95,6 @@ namespace MVC_Tareas_TFC.Controllers
                 db.SaveChanges();
                 return RedirectToAction("Index","Tarea");
             }
-            ViewBag.IdTarea = new SelectList(db.Tarea, "IdTarea", "Descripcion", comentariotarea.IdTarea);
-            ViewBag.IdUsuario = new SelectList(db.Usuario, "IdUsuario", "NombreUsuario", comentariotarea.IdUsuario);
             return View(comentariotarea);
         }
 

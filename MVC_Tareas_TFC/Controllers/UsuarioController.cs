@@ -131,8 +131,6 @@ namespace MVC_Tareas_TFC.Controllers
             //Mostramos el resto de formulario
             ViewBag.email = email;
             ViewBag.IdDepartamento = new SelectList(db.Departamento, "IdDepartamento", "NombreDepartamento", usuario.IdDepartamento);
-            ViewBag.RoleID = new SelectList(db.aspnet_Roles, "RoleId", "RoleName", usuario.RoleID);
-            ViewBag.UserId = new SelectList(db.aspnet_Users, "UserId", "UserName", usuario.UserId);
             return View(usuario);
         }
 
@@ -165,8 +163,6 @@ namespace MVC_Tareas_TFC.Controllers
                 {
                     ModelState.AddModelError("", "No se puede dejar el campo email vacio");
                     ViewBag.IdDepartamento = new SelectList(db.Departamento, "IdDepartamento", "NombreDepartamento", usuario.IdDepartamento);
-                    ViewBag.RoleID = new SelectList(db.aspnet_Roles, "RoleId", "RoleName", usuario.RoleID);
-                    ViewBag.UserId = new SelectList(db.aspnet_Users, "UserId", "UserName", usuario.UserId);
                     return View(usuario);
                 }
                 //Si no esta vacio actualizamos el usuario que es el par de la tabla aspnet_Membership y la modificamos asi como el email de la tabla Usuario
@@ -184,8 +180,6 @@ namespace MVC_Tareas_TFC.Controllers
             }
           
             ViewBag.IdDepartamento = new SelectList(db.Departamento, "IdDepartamento", "NombreDepartamento", usuario.IdDepartamento);
-            ViewBag.RoleID = new SelectList(db.aspnet_Roles, "RoleId", "RoleName", usuario.RoleID);
-            ViewBag.UserId = new SelectList(db.aspnet_Users, "UserId", "UserName", usuario.UserId);
             return View(usuario);
         }
 
